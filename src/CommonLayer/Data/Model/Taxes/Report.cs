@@ -1,0 +1,10 @@
+namespace jalneLin.Filing.CommonLayer.Data.Model.Taxes;
+
+// A Report record as the manager returns and saves it
+public class Report
+{
+    // The soid: a MongoDB ObjectId as text, empty for a record not saved yet
+    public string Id { get; set; }
+
+    public string Name { get; set; }
+}
