@@ -65,6 +65,7 @@ public abstract class DocumentDB<TDocument> where TDocument : Document
         return document.Id.ToString();
     }
 
+    // Matches the record with that id
     private static FilterDefinition<TDocument> ById(ObjectId id)
     {
         return Builders<TDocument>.Filter.Eq(document => document.Id, id);
